@@ -9,10 +9,10 @@ using System.Web.UI.WebControls.WebParts;
 
 public partial class BoothOfficerPanel_ViewGrievance : System.Web.UI.Page
 {
-    Grievance s = new Grievance();
+    Grievance grievance = new Grievance();
     protected void Page_Load(object sender, EventArgs e)
     {
-        GridView1.DataSource = s.ShowGrievance();
+        GridView1.DataSource = grievance.ShowGrievance();
         GridView1.DataBind();
     }
 }
